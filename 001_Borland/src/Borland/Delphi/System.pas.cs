@@ -1,0 +1,231 @@
+using System;
+using System.Text;
+using System.Threading;
+using System.Reflection;
+using System.Collections;
+using System.Runtime.InteropServices;
+
+namespace Borland.Delphi
+{
+	public delegate void TVCLFreeNotify(object AInstance);
+	
+	public delegate string TVCLGetClassName(Type AType, string ASuggestedName);
+
+	public delegate void _FinalizeHandler();
+	
+	public interface IFreeNotify
+	{
+		void BeforeFree();
+	}
+	
+	public interface IProxySystemSupport
+	{
+		bool GetMethodAddress([TAliasType(typeof(TClass))] TClass AClass, [In]string AName, out MemberInfo ACode);
+	}
+}
+
+namespace Borland.Delphi.Units
+{
+	public sealed class System
+	{
+		public static Encoding AnsiEncoding;
+		
+		/// <summary>
+		/// Row 0 is for common years and row 1 for leap years; the only difference is February, 28
+		/// against 29.
+		/// </summary>
+		public static readonly ushort[][] MonthDays = new ushort[2][] {new ushort[12] {31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31}, new ushort[12] {31, 29, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31}};
+		
+		public static int RandSeed = 0;
+		
+		public static object SystemObject;
+		
+		[ThreadStatic] public static object ThreadObject;
+		
+		public static TVCLFreeNotify VCLFreeNotify;
+		
+		public static TVCLGetClassName VCLGetClassName;
+		
+		public static bool TraditionalClassNames = false;
+		
+		public static IProxySystemSupport ProxySystemSupport = null;
+		
+		internal static Thread LMainThread;
+		
+		internal static int LastRandSeed = -1;
+		
+		internal static Hashtable MetaTypeMap;
+
+		internal static Hashtable MethodMaps;
+		
+		internal static _FinalizeHandler OnProcessExit;
+
+		static System()
+		{
+			InitializeSystem();
+		}
+
+		internal static void InitMetaTypeMap()
+		{
+			if (MetaTypeMap == null)
+			{
+				MetaTypeMap = new Hashtable();
+			}
+		}
+
+		/// <summary>
+		/// Copy-on-write: the lookup table is cloned, added to and then swapped in, so readers
+		/// never see a table mid-change. A duplicate handle keeps the entry that was there first.
+		/// </summary>
+		internal static void AddtoMetaTypeMap(RuntimeTypeHandle ATypeHandle, object AClass)
+		{
+			Hashtable HashTableTemp;
+			HashTableTemp = MetaTypeMap.Clone() as Hashtable;
+			if (!HashTableTemp.Contains(ATypeHandle))
+			{
+				HashTableTemp.Add(ATypeHandle, AClass);
+			}
+			MetaTypeMap = HashTableTemp;
+		}
+
+		public static TClass GetClass(RuntimeTypeHandle ATypeHandle)
+		{
+			TClass result;
+			Type MetaType;
+			InitMetaTypeMap();
+			result = MetaTypeMap[ATypeHandle] as TClass;
+			if (result == null)
+			{
+				Type InstanceType;
+				InstanceType = Type.GetTypeFromHandle(ATypeHandle);
+				MetaType = InstanceType;
+				if (!MetaType.IsSubclassOf(typeof(TClass)))
+				{
+					MetaType = MetaType.GetNestedType("@Meta" + MetaType.Name, BindingFlags.Public | BindingFlags.NonPublic);
+				}
+				if (MetaType != null)
+				{
+					result = MetaType.GetField("@Instance").GetValue(null) as TClass;
+				}
+				else
+				{
+					MetaType = InstanceType.BaseType;
+					if (MetaType != null)
+					{
+						// This recursion climbs the base types until one resolves; it stops at
+						// object, whose BaseType is null.
+						TClass BaseClass = GetClass(MetaType.TypeHandle);
+						MetaType = BaseClass.GetType();
+						if (MetaType.IsSubclassOf(typeof(TClass)))
+						{
+							ConstructorInfo Constructor = MetaType.GetConstructor(Type.EmptyTypes);
+							if (Constructor != null)
+							{
+								result = Constructor.Invoke(null) as TClass;
+								result.SetInstanceType(ATypeHandle);
+							}
+						}
+					}
+					if (result == null)
+					{
+						result = new TClass(ATypeHandle);
+					}
+				}
+				AddtoMetaTypeMap(ATypeHandle, result);
+			}
+			return result;
+		}
+
+		public static TClass TypeInfo(object Obj)
+		{
+			TClass result;
+			
+			if (Obj == null) {
+				result = null;
+			} else if (Obj is TClass) {
+				result = Obj as TClass;
+			} else {
+				result = GetClass(Type.GetTypeHandle(Obj));
+			}
+			return result;
+		}
+
+		internal static int GetMessageID(object Obj)
+		{
+			int result;
+			// Takes the first public field as the message ID, so that field has to be an int
+			// declared first.
+			FieldInfo IDField = Obj.GetType().GetFields()[0];
+			result = (int)IDField.GetValue(Obj);
+			return result;
+		}
+
+		public static int Length([In]string Dest)
+		{
+			int result = 0;
+			if (Dest != null)
+			{
+				result = Dest == null ? 0 : Dest.Length;
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Compares ordinal char codes with no culture rules, and null counts as empty. "ab"
+		/// against "abc" gives -1, and two nulls give 0.
+		/// </summary>
+		public static int CompareStr([In]string L, [In]string R)
+		{
+			int result;
+			char L_char, R_char;
+			int lenL = Length(L);
+			int i;
+			int lenR = Length(R);
+			i = 1;
+			while ((i <= lenL) && (i <= lenR))
+			{
+				L_char = L[i - 1];
+				R_char = R[i - 1];
+				if (L_char != R_char)
+				{
+					if (L_char < R_char)
+					{
+						result = -1;
+					}
+					else
+					{
+						result = 1;
+					}
+					return result;
+				}
+				i++;
+			}
+			if (i <= lenL)
+			{
+				result = 1;
+			}
+			else
+			{
+				if (i <= lenR)
+				{
+					result = -1;
+				}
+				else
+				{
+					result = 0;
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Records the thread that runs the static initializer as the main thread.
+		/// </summary>
+		public static void InitializeSystem()
+		{
+			SystemObject = new TCtlSystem();
+			AnsiEncoding = Encoding.Default;
+			LMainThread = Thread.CurrentThread;
+		}
+	}
+}
