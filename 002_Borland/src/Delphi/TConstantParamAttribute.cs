@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Borland.Delphi.System;
 using Borland.Delphi;
-using Borland.Delphi.Classes;
-using Borland.Delphi.SysUtils;
-using Borland.Delphi.Windows;
 
   namespace Borland.Delphi
   {

@@ -101,11 +101,11 @@ namespace Borland.Delphi.Units
 				MetaType = InstanceType;
 				if (!MetaType.IsSubclassOf(typeof(TClass)))
 				{
-					MetaType = MetaType.GetNestedType("@Meta" + MetaType.Name, BindingFlags.Public | BindingFlags.NonPublic);
+					MetaType = MetaType.GetNestedType("Meta" + MetaType.Name, BindingFlags.Public | BindingFlags.NonPublic);
 				}
 				if (MetaType != null)
 				{
-					result = MetaType.GetField("@Instance").GetValue(null) as TClass;
+					result = MetaType.GetField("Instance").GetValue(null) as TClass;
 				}
 				else
 				{
