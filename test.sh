@@ -5,6 +5,8 @@ cd "$(dirname "$0")"
 if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! ls /usr/lib/libgdiplus.so* >/dev/null 2>&1; then
   apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-devel xvfb xauth libgdiplus || exit 1
 fi
+export ISC_USER=${ISC_USER:-SYSDBA} ISC_PASSWORD=${ISC_PASSWORD:-masterkey}
+bash BiblData/setup.sh --recreate || exit 1
 dotnet build Demos.sln -v q -nologo || exit 1
 export MONO_IOMAP=all LANG=ru_RU.UTF-8 DOTNET_CLI_UI_LANGUAGE=en VSLANG=1033
 xvfb-run -a -s "-screen 0 1024x768x24" dotnet test tests/Tests.csproj --no-build -nologo 2>&1 | tee /tmp/test-output.txt

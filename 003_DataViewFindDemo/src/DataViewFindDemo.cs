@@ -22,7 +22,7 @@ RuntimeHelpers.RunClassConstructor(typeof(WinForm.Units.WinForm).TypeHandle);
 /// Windows Forms requires a single-threaded apartment.
 /// </summary>
 [STAThread]
-public static void ap()
+public static void Main()
 {
 Application.Run(new WinForm.TWinForm());
 }

@@ -16,7 +16,7 @@ namespace DataViewSortDemo.Units
 
         // Begin program section.
         [System.STAThreadAttribute()]
-		public static void ap()
+		public static void Main()
 		{
             // Blocks until the window is closed.
             Application.Run(new WinForm.TWinForm());
