@@ -4,6 +4,7 @@
 set -eu
 cd "$(dirname "$0")"
 export ISC_USER=${ISC_USER:-SYSDBA} ISC_PASSWORD=${ISC_PASSWORD:-masterkey} MONO_IOMAP=all LANG=ru_RU.UTF-8
+bash install.sh
 bash BiblData/setup.sh
 exe=$(ls */bin/Debug/net48/"$1".exe | head -n 1)
 cd "$(dirname "$exe")"

@@ -2,9 +2,7 @@
 # Installs what is missing, builds every program and runs the tests; ends with "N passed, N failed".
 set -u
 cd "$(dirname "$0")"
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! ls /usr/lib/libgdiplus.so* >/dev/null 2>&1; then
-  apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-devel xvfb xauth libgdiplus || exit 1
-fi
+bash install.sh || exit 1
 export ISC_USER=${ISC_USER:-SYSDBA} ISC_PASSWORD=${ISC_PASSWORD:-masterkey}
 bash BiblData/setup.sh --recreate || exit 1
 dotnet build Demos.sln -v q -nologo || exit 1

@@ -11,7 +11,7 @@ namespace DataViewStateDemo.Units
     /// Windows Forms requires a single-threaded apartment thread.
     /// </summary>
     [STAThread]
-    public static void ap()
+    public static void Main()
     {
       // Blocks until this window closes.
       Application.Run(new TWinForm());

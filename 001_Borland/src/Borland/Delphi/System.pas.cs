@@ -60,6 +60,8 @@ namespace Borland.Delphi.Units
 		
 		internal static _FinalizeHandler OnProcessExit;
 
+		[ThreadStatic] internal static Exception InOutRes;
+
 		static System()
 		{
 			InitializeSystem();
@@ -216,6 +218,58 @@ namespace Borland.Delphi.Units
 				}
 			}
 			return result;
+		}
+
+		/// <summary>
+		/// AssignFile: gives the text file its name.
+		/// </summary>
+		public static void bv(ref Text F, string FileName)
+		{
+			if (F == null)
+			{
+				F = new Text();
+			}
+			F.FileName = FileName;
+		}
+
+		/// <summary>
+		/// Rewrite: creates the file anew for writing. An I/O error is kept for the next bx.
+		/// </summary>
+		public static void bz(Text F)
+		{
+			try
+			{
+				F.Writer = new global::System.IO.StreamWriter(F.FileName, false, AnsiEncoding);
+			}
+			catch (Exception E) when (E is global::System.IO.IOException || E is UnauthorizedAccessException)
+			{
+				InOutRes = E;
+			}
+		}
+
+		/// <summary>
+		/// The {$I+} check after each I/O call: raises the pending I/O error, if any.
+		/// </summary>
+		public static void bx()
+		{
+			Exception E = InOutRes;
+			InOutRes = null;
+			if (E != null)
+			{
+				throw E;
+			}
+		}
+
+		/// <summary>
+		/// CloseFile.
+		/// </summary>
+		public static void bw(Text F)
+		{
+			if (F.Writer != null)
+			{
+				F.Writer.Close();
+				F.Writer = null;
+			}
 		}
 
 		/// <summary>
