@@ -7,14 +7,6 @@ public class RuntimeTests
 {
     public class Plain { }
 
-    public class WithMeta
-    {
-        public class MetaWithMeta : TClass
-        {
-            public static MetaWithMeta Instance = new MetaWithMeta();
-        }
-    }
-
     [Fact]
     public void CompareStrOrdersByOrdinalCodesWithNullAsEmpty()
     {
@@ -36,8 +28,8 @@ public class RuntimeTests
         Assert.Null(DelphiSystem.TypeInfo(null));
         TClass own = new TClass();
         Assert.Same(own, DelphiSystem.TypeInfo(own));
-        Assert.Same(WithMeta.MetaWithMeta.Instance, DelphiSystem.GetClass(typeof(WithMeta).TypeHandle));
-        Assert.Same(WithMeta.MetaWithMeta.Instance, DelphiSystem.GetClass(typeof(WithMeta.MetaWithMeta).TypeHandle));
+        Assert.Same(WinForm1.TWinForm1.MetaTWinForm1.Instance, DelphiSystem.GetClass(typeof(WinForm1.TWinForm1).TypeHandle));
+        Assert.Same(Report1Unit.Report1.MetaReport1.Instance, DelphiSystem.GetClass(typeof(Report1Unit.Report1.MetaReport1).TypeHandle));
         TClass plain = DelphiSystem.TypeInfo(new Plain());
         Assert.Equal(typeof(TClass), plain.GetType());
         Assert.Equal(typeof(Plain).TypeHandle, plain.FInstanceTypeHandle);
