@@ -58,7 +58,7 @@ public class DataTests
         {
             form.Show();
             Field<NumericUpDown>(form, "NumericUpDown1").Value = 1;
-            int shown = ClosingDialogs(form, () => Field<Button>(form, "Button1").PerformClick());
+            int shown = ClosingDialogs(form, () => Field<Button>(form, "Button1").PerformClick()).Count;
             ListBox list = Field<ListBox>(form, "ListBox1");
             Assert.Equal(2, list.Items.Count);
             Assert.Equal(string.Format("{0, 150}", "Социальная работа/ Сидоренко/ Феникс"), list.Items[0]);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -14,10 +15,13 @@ static class Forms
         return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
     }
 
-    /// <summary>Runs the click, closing every other form it opens; returns how many it closed.</summary>
-    public static int ClosingDialogs(Form owner, System.Action click)
+    /// <summary>
+    /// Runs the click, answering every other form it opens with its accept button (or closing
+    /// it); returns those forms.
+    /// </summary>
+    public static List<Form> ClosingDialogs(Form owner, System.Action click)
     {
-        int closed = 0;
+        var closed = new List<Form>();
         using (var timer = new Timer { Interval = 50 })
         {
             timer.Tick += (sender, e) =>
@@ -26,8 +30,11 @@ static class Forms
                 {
                     if (open != owner && open.Visible)
                     {
-                        open.Close();
-                        closed++;
+                        closed.Add(open);
+                        if (open.AcceptButton != null)
+                            open.AcceptButton.PerformClick();
+                        else
+                            open.Close();
                         break;
                     }
                 }

@@ -42,9 +42,10 @@ namespace Unit1
 
         public void ConnectionGetRow(TRvCustomConnection Connection)
         {
-            // Keeps the same name, type and size as the column written in ConnectionGetCols so
-            // each row matches that column.
-            Connection.WriteField("StrField", TRPDataType.dtString, 80, "StrField", "");
+            // Writes line k of the memo as this row's StrField value, then moves k on to the next
+            // line.
+            Connection.WriteStrData("", Memo1.Lines[k]);
+            k++;
         }
 
         public void ConnectionGetCols(TRvCustomConnection Connection)
@@ -78,6 +79,8 @@ namespace Unit1
         [CLSCompliant(false), ComVisible(false)]
         public class MetaClass : TForm.__n5b1e0a34e8ae09a62a0eb5a3
         {
+            public static TForm1.MetaClass e;
+
             static MetaClass()
             {
                 // Sets e to this class's single instance, which Main passes to CreateForm as the
