@@ -8,6 +8,7 @@ namespace Borland.Data.Provider
 	using System.ComponentModel;
 	using System.Data;
 	using System.Data.Common;
+	using System.Linq;
 	using Borland.Data.Common;
 	using FirebirdSql.Data.FirebirdClient;
 
@@ -82,10 +83,8 @@ namespace Borland.Data.Provider
 			}
 			if (CommandType == CommandType.StoredProcedure)
 			{
-				var marks = new string[command.Parameters.Count];
-				for (int i = 0; i < marks.Length; i++)
-					marks[i] = "?";
-				command.CommandText = "SELECT * FROM " + CommandText + (marks.Length > 0 ? "(" + string.Join(", ", marks) + ")" : "");
+				int count = command.Parameters.Count;
+				command.CommandText = "SELECT * FROM " + CommandText + (count > 0 ? "(" + string.Join(", ", Enumerable.Repeat("?", count)) + ")" : "");
 			}
 			return command;
 		}

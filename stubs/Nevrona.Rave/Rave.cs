@@ -6,6 +6,7 @@ namespace Nevrona.Rave
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
+	using System.Linq;
 	using System.Windows.Forms;
 
 	public enum TRPDataType
@@ -75,7 +76,7 @@ namespace Nevrona.Rave
 			{
 				var connection = component as TRvCustomConnection;
 				if (connection != null)
-					preview.Items.AddRange(new List<string>(connection.Read()).ToArray());
+					preview.Items.AddRange(connection.Read().ToArray());
 			}
 			var form = new Form { Text = "Просмотр отчета", Width = 600, Height = 400 };
 			form.Controls.Add(preview);
