@@ -130,8 +130,7 @@ namespace WinForm
 			BdpCommand1.Parameters["NAKL"].Value = NumericUpDown1.Value;
 			BdpConnection1.Open();
 			Borland.Data.Provider.BdpDataReader Reader = BdpCommand1.ExecuteReader();
-			// NextResult moves past the first result set, so Read lists only the next set's rows;
-			// without one, none are added.
+			// With the procedure's one result set NextResult answers false ("No"), and Read then lists its rows.
 			if (Reader.NextResult())
 				MessageBox.Show("Yes");
 			else
