@@ -30,6 +30,8 @@ public class RuntimeTests
         Assert.Same(own, DelphiSystem.TypeInfo(own));
         Assert.Same(WinForm1.TWinForm1.MetaTWinForm1.Instance, DelphiSystem.GetClass(typeof(WinForm1.TWinForm1).TypeHandle));
         Assert.Same(Report1Unit.Report1.MetaReport1.Instance, DelphiSystem.GetClass(typeof(Report1Unit.Report1.MetaReport1).TypeHandle));
+        // a metaclass whose single instance has another name gets a class object of its own
+        Assert.Equal(typeof(ERuntimeError.RuntimeErrorClass).TypeHandle, DelphiSystem.GetClass(typeof(ERuntimeError.RuntimeErrorClass).TypeHandle).FInstanceTypeHandle);
         TClass plain = DelphiSystem.TypeInfo(new Plain());
         Assert.Equal(typeof(TClass), plain.GetType());
         Assert.Equal(typeof(Plain).TypeHandle, plain.FInstanceTypeHandle);

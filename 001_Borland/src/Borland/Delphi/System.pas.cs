@@ -105,7 +105,7 @@ namespace Borland.Delphi.Units
 				{
 					MetaType = MetaType.GetNestedType("Meta" + MetaType.Name, BindingFlags.Public | BindingFlags.NonPublic);
 				}
-				if (MetaType != null)
+				if (MetaType != null && MetaType.GetField("Instance") != null)
 				{
 					result = MetaType.GetField("Instance").GetValue(null) as TClass;
 				}
