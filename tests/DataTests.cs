@@ -26,6 +26,9 @@ public class DataTests
             Assert.Equal("BPublish='Питер'", Field<TextBox>(form, "TextBox1").Text);
             Field<Button>(form, "Button1").PerformClick();
             Assert.Equal("Количество записей: 2", count.Text);
+            Field<TextBox>(form, "TextBox1").Text = "BPublsh='Питер'";
+            Assert.Single(ClosingDialogs(form, () => Field<Button>(form, "Button1").PerformClick()));
+            Assert.Equal("Количество записей: 2", count.Text);
             Field<TextBox>(form, "TextBox1").Text = "";
             Field<Button>(form, "Button1").PerformClick();
             Assert.Equal("Количество записей: 2", count.Text);

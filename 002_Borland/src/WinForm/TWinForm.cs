@@ -480,9 +480,16 @@ namespace WinForm
     private void Button1_Click(System.Object sender, System.EventArgs e)
     {
       // Empty text leaves the current filter in place; only Button2 clears it. A malformed
-      // expression throws from the RowFilter setter and is not caught here.
+      // expression leaves it too, and its error is shown.
       if (this.TextBox1.Text != "")
-        DataSet1.Tables[0].DefaultView.RowFilter = this.TextBox1.Text;
+        try
+        {
+          DataSet1.Tables[0].DefaultView.RowFilter = this.TextBox1.Text;
+        }
+        catch (System.Data.InvalidExpressionException E)
+        {
+          MessageBox.Show(E.Message);
+        }
       // Count is the number of rows passing the filter, or all rows when none is set.
       this.Label3.Text = String.Format("Количество записей: {0}", DataSet1.Tables[0].DefaultView.Count.ToString());
       return;
