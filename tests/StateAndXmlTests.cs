@@ -25,7 +25,7 @@ public class StateAndXmlTests
             Assert.Equal(7, table.Rows.Count);
             for (int i = 0; i < table.Rows.Count; i++)
                 Assert.Equal(i + 1, table.Rows[i]["№"]);
-            Assert.Equal(1234.57, table.Rows[4]["Цена"]);
+            Assert.Equal("1\u00a0234,57", table.Rows[4]["Цена"]);
         }
     }
 

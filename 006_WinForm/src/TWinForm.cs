@@ -247,7 +247,7 @@ namespace WinForm
                 // DataColumn8
                 // 
 					this.DataColumn8.ColumnName = "Цена";
-					this.DataColumn8.DataType = typeof(double);
+					this.DataColumn8.DataType = typeof(string);
                 // 
                 // TWinForm
                 // 
@@ -280,8 +280,9 @@ namespace WinForm
                 // If the table has no rows, nothing changes.
                 foreach (DataRow R in this.DataSet1.Tables[0].Rows)
                 {
-                    // Formats each price with thousands separators and two decimals.
-                    R["Цена"] = Borland.Vcl.Units.SysUtils.FloatToStrF((double)(R["Цена"]), Borland.Vcl.TFloatFormat.ffNumber, 10, 2);
+                    // Formats each price with thousands separators and two decimals; the column holds
+                    // text, so the grid shows the price as formatted.
+                    R["Цена"] = Borland.Vcl.Units.SysUtils.FloatToStrF(Convert.ToDouble(R["Цена"]), Borland.Vcl.TFloatFormat.ffNumber, 10, 2);
                 }
             }
         }
