@@ -129,20 +129,27 @@ namespace WinForm
 			// Minimum is 1, so NAKL is never below 1.
 			BdpCommand1.Parameters["NAKL"].Value = NumericUpDown1.Value;
 			BdpConnection1.Open();
-			Borland.Data.Provider.BdpDataReader Reader = BdpCommand1.ExecuteReader();
-			// With the procedure's one result set NextResult answers false ("No"), and Read then lists its rows.
-			if (Reader.NextResult())
-				MessageBox.Show("Yes");
-			else
-				MessageBox.Show("No");
-			while (Reader.Read())
+			try
 			{
-				// Pads the first column to 150 characters, the declared NAME size.
-				string Line = string.Format("{0, 150}", Reader[0]);
-				MessageBox.Show(Line);
-				ListBox1.Items.Add(Line);
+				Borland.Data.Provider.BdpDataReader Reader = BdpCommand1.ExecuteReader();
+				while (Reader.Read())
+				{
+					// Pads the first column to 150 characters, the declared NAME size.
+					string Line = string.Format("{0, 150}", Reader[0]);
+					MessageBox.Show(Line);
+					ListBox1.Items.Add(Line);
+				}
+				// Once the rows are read, NextResult says whether another result set follows; the
+				// procedure has one, so "No".
+				if (Reader.NextResult())
+					MessageBox.Show("Yes");
+				else
+					MessageBox.Show("No");
 			}
-			BdpConnection1.Close();
+			finally
+			{
+				BdpConnection1.Close();
+			}
 		}
 	}
 }
