@@ -18,8 +18,7 @@ namespace Borland.Delphi
         {
             get
             {
-                System.Type result = (System.Type)(FInstanceType);
-                return result;
+                return FInstanceType;
             }
         }
 
@@ -53,8 +52,7 @@ namespace Borland.Delphi
             /// </summary>
             public virtual Object CreateAttribute(System.Type AInstanceType)
             {
-                Object result = (Object)(new TClassRefAttribute(AInstanceType));
-                return result;
+                return new TClassRefAttribute(AInstanceType);
             }
         }
     }

@@ -20,8 +20,8 @@ namespace Borland.Vcl
       // Runs the Menus static constructor first, so menu support is ready before these tables are
       // filled.
       RuntimeHelpers.RunClassConstructor(typeof(Menus).TypeHandle);
-      Flags = new ushort[,] {{(ushort)(0), (ushort)(8), (ushort)(4)}, {(ushort)(8), (ushort)(0), (ushort)(4)}};
-      Buttons = new ushort[] {(ushort)(2), (ushort)(0)};
+      Flags = new ushort[,] {{0, 8, 4}, {8, 0, 4}};
+      Buttons = new ushort[] {2, 0};
     }
   }
 

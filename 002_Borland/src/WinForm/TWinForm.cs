@@ -507,7 +507,7 @@ namespace WinForm
     {
       // Shared by all sample buttons: each caption is itself the filter expression, so editing a
       // caption changes the filter it inserts.
-      this.TextBox1.Text = ((System.Windows.Forms.Control)((System.Object)sender)).Text;
+      this.TextBox1.Text = ((System.Windows.Forms.Control)sender).Text;
       return;
     }
 
