@@ -19,8 +19,7 @@ namespace Report1Unit
 			{
 				// The viewer loads the report from a resource of this exact name, so it must match
 				// the embedded .rpt file.
-				string tempstring = "Report1.rpt";
-				return tempstring;
+				return "Report1.rpt";
 			}
 
 			// Writes are ignored so the resource name cannot be changed through the designer or at
@@ -35,15 +34,15 @@ namespace Report1Unit
 		/// is index 0, Section1 is index 1. Renumbering breaks these mappings.
 		/// </summary>
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden), System.ComponentModel.Browsable(false)]
-		public Section Section3 { get { Section tempsection = ReportDefinition.Sections[0]; return tempsection; } }
+		public Section Section3 { get { return ReportDefinition.Sections[0]; } }
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden), System.ComponentModel.Browsable(false)]
-		public Section Section1 { get { Section tempsection = ReportDefinition.Sections[1]; return tempsection; } }
+		public Section Section1 { get { return ReportDefinition.Sections[1]; } }
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden), System.ComponentModel.Browsable(false)]
-		public Section Section5 { get { Section tempsection = ReportDefinition.Sections[2]; return tempsection; } }
+		public Section Section5 { get { return ReportDefinition.Sections[2]; } }
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden), System.ComponentModel.Browsable(false)]
-		public Section Section4 { get { Section tempsection = ReportDefinition.Sections[3]; return tempsection; } }
+		public Section Section4 { get { return ReportDefinition.Sections[3]; } }
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden), System.ComponentModel.Browsable(false)]
-		public Section Section2 { get { Section tempsection = ReportDefinition.Sections[4]; return tempsection; } }
+		public Section Section2 { get { return ReportDefinition.Sections[4]; } }
 
 		/// <summary>
 		/// Forces the unit's static initialization to run before any Report1 is used.
@@ -71,8 +70,7 @@ namespace Report1Unit
 
 			public virtual object CreateInstance()
 			{
-				object result = new Report1();
-				return result;
+				return new Report1();
 			}
 		}
 	}

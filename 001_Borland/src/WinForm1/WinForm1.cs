@@ -82,8 +82,7 @@ namespace WinForm1
 
 			public virtual object CreateInstance()
 			{
-				object result = new TWinForm1();
-				return result;
+				return new TWinForm1();
 			}
 		}
 	}

@@ -46,20 +46,17 @@ namespace Borland.Delphi
             /// </summary>
             public virtual object Create()
             {
-                object e = new EConvertError();
-                return e;
+                return new EConvertError();
             }
 
             public virtual object Create(string message)
             {
-                object e = new EConvertError(message);
-                return e;
+                return new EConvertError(message);
             }
 
             public virtual object Create(string message, global::System.Exception innerException)
             {
-                object e = new EConvertError(message, innerException);
-                return e;
+                return new EConvertError(message, innerException);
             }
         }
     }

@@ -35,18 +35,15 @@ namespace Borland.Delphi {
       }
 
       public virtual object CreateInstance() {
-        object e = new ERuntimeError();
-        return e;
+        return new ERuntimeError();
       }
 
       public virtual object CreateInstance(string message) {
-        object e = new ERuntimeError(message);
-        return e;
+        return new ERuntimeError(message);
       }
 
       public virtual object CreateInstance(string message, System.Exception innerException) {
-        object e = new ERuntimeError(message, innerException);
-        return e;
+        return new ERuntimeError(message, innerException);
       }
     }
   }

@@ -45,18 +45,15 @@ namespace Borland.Delphi {
       /// result as object, so holders of the class reference get the concrete type.
       /// </summary>
       public override object CreateInstance() {
-        object e = new EFileNotOpenForOutput();
-        return e;
+        return new EFileNotOpenForOutput();
       }
       
       public override object CreateInstance(string message) {
-        object e = new EFileNotOpenForOutput(message);
-        return e;
+        return new EFileNotOpenForOutput(message);
       }
       
       public override object CreateInstance(string message, System.Exception innerException) {
-        object e = new EFileNotOpenForOutput(message, innerException);
-        return e;
+        return new EFileNotOpenForOutput(message, innerException);
       }
     }
   }
@@ -98,18 +95,15 @@ namespace Borland.Delphi {
       }
       
       public override object CreateInstance() {
-        object e = new EInvalidInput();
-        return e;
+        return new EInvalidInput();
       }
       
       public override object CreateInstance(string message) {
-        object e = new EInvalidInput(message);
-        return e;
+        return new EInvalidInput(message);
       }
       
       public override object CreateInstance(string message, System.Exception innerException) {
-        object e = new EInvalidInput(message, innerException);
-        return e;
+        return new EInvalidInput(message, innerException);
       }
     }
   }

@@ -34,8 +34,7 @@ using Borland.Delphi;
 		/// </summary>
 		public virtual global::System.Object CreateInstance()
 		{
-		global::System.Object result = new TConstantParamAttribute();
-	return result;
+		return new TConstantParamAttribute();
 	}}
 
 	#endregion Nested Types

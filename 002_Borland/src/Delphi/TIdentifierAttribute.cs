@@ -15,8 +15,7 @@ namespace Borland.Delphi {
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.String Name {
             get {
-                System.String result = FName;
-                return result;
+                return FName;
             }
         }
 
@@ -47,8 +46,7 @@ namespace Borland.Delphi {
             /// Each call builds a new marker; a null Name is stored and read back unchanged.
             /// </summary>
             public virtual object CreateAttribute(System.String Name) {
-                object result = new TIdentifierAttribute(Name);
-                return result;
+                return new TIdentifierAttribute(Name);
             }
         }
     }

@@ -154,12 +154,10 @@ namespace Borland.Delphi.Units
 
 		internal static int GetMessageID(object Obj)
 		{
-			int result;
 			// Takes the first public field as the message ID, so that field has to be an int
 			// declared first.
 			FieldInfo IDField = Obj.GetType().GetFields()[0];
-			result = (int)IDField.GetValue(Obj);
-			return result;
+			return (int)IDField.GetValue(Obj);
 		}
 
 		public static int Length([In]string Dest)
