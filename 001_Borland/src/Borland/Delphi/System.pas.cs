@@ -160,12 +160,12 @@ namespace Borland.Delphi.Units
 			return (int)IDField.GetValue(Obj);
 		}
 
-		public static int Length([In]string Dest)
+		public static int Length([In]string S)
 		{
 			int result = 0;
-			if (Dest != null)
+			if (S != null)
 			{
-				result = Dest == null ? 0 : Dest.Length;
+				result = S.Length;
 			}
 			return result;
 		}
