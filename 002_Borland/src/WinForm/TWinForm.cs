@@ -492,7 +492,6 @@ namespace WinForm
         }
       // Count is the number of rows passing the filter, or all rows when none is set.
       this.Label3.Text = String.Format("Количество записей: {0}", DataSet1.Tables[0].DefaultView.Count.ToString());
-      return;
     }
 
     private void Button2_Click(System.Object sender, System.EventArgs e)
@@ -500,7 +499,6 @@ namespace WinForm
       DataSet1.Tables[0].DefaultView.RowFilter = "";
       this.TextBox1.Text = "";
       this.TextBox1.Select();
-      return;
     }
 
     private void Button3_Click(System.Object sender, System.EventArgs e)
@@ -508,14 +506,12 @@ namespace WinForm
       // Shared by all sample buttons: each caption is itself the filter expression, so editing a
       // caption changes the filter it inserts.
       this.TextBox1.Text = ((System.Windows.Forms.Control)sender).Text;
-      return;
     }
 
     private void TWinForm_Load(System.Object sender, System.EventArgs e)
     {
       // The box is still empty at load, so this only fills in the record count.
       this.Button1_Click(this, null);
-      return;
     }
 
     protected override void Dispose(bool Disposing)
@@ -524,7 +520,6 @@ namespace WinForm
         & (this.Components != null))
         this.Components.Dispose();
       base.Dispose(Disposing);
-      return;
     }
 
     public TWinForm()
